@@ -1,0 +1,2 @@
+<%-- The SMS gateway's stand-in: its Information web service. --%>
+<%@ WebService Class="Gateway.Information" %>

@@ -1,0 +1,2 @@
+<%-- The SMS gateway's stand-in: its Management web service. --%>
+<%@ WebService Class="Gateway.Management" %>

@@ -1,0 +1,2 @@
+<%-- The SMS gateway's stand-in: its vcard web service. --%>
+<%@ WebService Class="Gateway.vcard" %>

@@ -217,15 +217,16 @@ namespace QuavoLix
             if (User.Length > 0 && Password.Length > 0 &&
                 sbrecipient.ToString().Length > 0 && SMSText.Length > 0)
             {            
+                int typ = SMSTyp;
                 if (Sender.Trim().Length > 0)
                 {
-                    // With a non-blank sender, type 6 is switched to 18. The property keeps 18
-                    // afterwards, so later sends on this object use 18 even if Sender is cleared.
-                    if (SMSTyp == 6)
-                        SMSTyp = 18;
+                    // With a non-blank sender, type 6 is switched to 18 for this send only; the
+                    // property keeps the value the caller set.
+                    if (typ == 6)
+                        typ = 18;
                 }
 
-                ResponseMsg = MyWeb.SendSMS(User, Password, String.Empty, Sender, SMSText, sbrecipient.ToString(), SMSTyp, SendDate);
+                ResponseMsg = MyWeb.SendSMS(User, Password, String.Empty, Sender, SMSText, sbrecipient.ToString(), typ, SendDate);
                 // The "ok" check ignores case and surrounding whitespace.
                 if (ResponseMsg.ToLower().Trim().StartsWith("ok"))
                 {

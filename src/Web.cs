@@ -77,6 +77,8 @@ namespace QuavoLix
         {
             mysend.Proxy = wp;
             mycard.Proxy = wp;
+            myinfo.Proxy = wp;
+            mymanager.Proxy = wp;
         }
 
         public string SendSMS(string user, string password, string caption, string sender, string smstext, string recipient, int smstyp, DateTime senddate)

@@ -36,18 +36,22 @@ namespace QuavoLix.Tests
         }
 
         [Fact]
-        public void SMSMessageWithASenderSendsHighQuality()
+        public void SMSMessageWithASenderSendsHighQualityForThatSendOnly()
         {
             SMSMessage msg = new SMSMessage();
             msg.User = "leo";
             msg.Password = "leo-pw";
             msg.Sender = "Leo";
             msg.AddRecpient("491710000001");
-            msg.SMSText = "Mit Absender";
-
+            msg.SMSText = "Zweimal";
             Assert.True(msg.Send());
+            string first = "ok " + msg.MessageId;
+            msg.Sender = "";
+            Assert.True(msg.Send());
+
             string jobs = sms.GetJobs("leo", "leo-pw", DateTime.Now.AddHours(-1), DateTime.Now.AddHours(1));
-            Assert.Contains(";Leo;491710000001;Mit Absender;HighQuality;", GatewayFixture.JobLine(jobs, "ok " + msg.MessageId));
+            Assert.Contains(";Leo;491710000001;Zweimal;HighQuality;", GatewayFixture.JobLine(jobs, first));
+            Assert.Contains(";;491710000001;Zweimal;Standard;", GatewayFixture.JobLine(jobs, "ok " + msg.MessageId));
         }
 
         [Fact]

@@ -98,28 +98,26 @@ namespace Gateway
         [WebMethod]
         public fenrolix_information.SOAPResponseOfListOfdbReceivedSMS QueryReceivedSMS(string User, string Password, DateTime StartDate)
         {
-            fenrolix_information.SOAPResponseOfListOfdbReceivedSMS r = new fenrolix_information.SOAPResponseOfListOfdbReceivedSMS();
-            Account a = Store.Login(User, Password);
-            if (a == null)
-            {
-                r.StatusCode = fenrolix_information.LoginStatus.WrongUserOrPassword;
-                return r;
-            }
-            r.Value = Store.Received(a, StartDate);
-            return r;
+            return QueryReceived(User, Password, a => Store.Received(a, StartDate));
         }
 
         [WebMethod]
         public fenrolix_information.SOAPResponseOfListOfdbReceivedSMS QueryReceivedNewSMS(string User, string Password)
         {
+            return QueryReceived(User, Password, Store.ReceivedNew);
+        }
+
+        static fenrolix_information.SOAPResponseOfListOfdbReceivedSMS QueryReceived(string user, string password,
+            Func<Account, fenrolix_information.dbReceivedSMS[]> query)
+        {
             fenrolix_information.SOAPResponseOfListOfdbReceivedSMS r = new fenrolix_information.SOAPResponseOfListOfdbReceivedSMS();
-            Account a = Store.Login(User, Password);
+            Account a = Store.Login(user, password);
             if (a == null)
             {
                 r.StatusCode = fenrolix_information.LoginStatus.WrongUserOrPassword;
                 return r;
             }
-            r.Value = Store.ReceivedNew(a);
+            r.Value = query(a);
             return r;
         }
 

@@ -195,7 +195,7 @@ namespace QuavoLix
 
                     if (firtsname.Length > 0)
                     {
-                        fullname = fullname + " " + firtsname;
+                        fullname = fullname + firtsname;
                     } 
             
                 }

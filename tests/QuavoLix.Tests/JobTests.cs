@@ -1,5 +1,9 @@
 using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace QuavoLix.Tests
@@ -46,6 +50,34 @@ namespace QuavoLix.Tests
             sms.SendSMS("dave", "dave-pw", "491710000001\n491710000002\n491710000003", "Drei");
 
             Assert.Equal(before - 0.30m, decimal.Parse(sms.QueryAccount("dave", "dave-pw")));
+        }
+
+        [Fact]
+        public async Task QueryAccountGoesThroughTheProxy()
+        {
+            // Mono never proxies a loopback address, so the gateway gets a name here.
+            string url = (string)Properties.Settings.Default["QuavoLix_fenrolix_information_Information"];
+            Properties.Settings.Default["QuavoLix_fenrolix_information_Information"] = "http://gateway.invalid/gateway/Information.asmx";
+            TcpListener proxy = new TcpListener(IPAddress.Loopback, 0);
+            proxy.Start();
+            try
+            {
+                QuickSMS proxied = new QuickSMS();
+                proxied.Proxy = "http://127.0.0.1:" + ((IPEndPoint)proxy.LocalEndpoint).Port + "/";
+                Task<TcpClient> accept = proxy.AcceptTcpClientAsync();
+                Task<string> call = Task.Run(() => proxied.QueryAccount("dave", "dave-pw"));
+
+                Assert.Same(accept, await Task.WhenAny(accept, call));
+                using (TcpClient client = await accept)
+                {
+                    Assert.StartsWith("POST http://gateway.invalid/gateway/Information.asmx ", new StreamReader(client.GetStream()).ReadLine());
+                }
+            }
+            finally
+            {
+                proxy.Stop();
+                Properties.Settings.Default["QuavoLix_fenrolix_information_Information"] = url;
+            }
         }
 
         [Fact]
@@ -110,7 +142,7 @@ namespace QuavoLix.Tests
 
             // SOAP carries the line breaks of the vCard as plain "\n".
             string jobs = sms.GetJobs("leo", "leo-pw", DateTime.Now.AddHours(-1), DateTime.Now.AddHours(1));
-            Assert.Contains(answer.Substring(3) + ";Muster.vcf;;491710000001;BEGIN:VCARD\nVERSION:2.1\nFN:Muster  Max\nN:Muster;Max\n" +
+            Assert.Contains(answer.Substring(3) + ";Muster.vcf;;491710000001;BEGIN:VCARD\nVERSION:2.1\nFN:Muster Max\nN:Muster;Max\n" +
                 "ORG:Firma\nADR:;;Weg 1;Stadt;;12345\nTEL;WORK;VOICE:0301\nTEL;WORK;FAX:0302\nTEL;CELL;VOICE:0171\n" +
                 "EMAIL;INTERNET:max@example.org\nURL:example.org\nEND:VCARD\n;VCard;", jobs.Replace("\r\n", "\n"));
         }

@@ -64,12 +64,12 @@ namespace QuavoLix
             }
         }
 
-        string k;
+        string errormsg;
 
         public string ErrorMsg
         {
-            get { return k; }
-            set { k = value; }
+            get { return errormsg; }
+            set { errormsg = value; }
         }
 
 
@@ -244,9 +244,9 @@ namespace QuavoLix
                 {
                     for (int i = 0; i < s.Value.Length; i++)
                     {
-                        SMSJob rsms = new SMSJob(s.Value[i]);
+                        SMSJob sj = new SMSJob(s.Value[i]);
 
-                        result.Append(rsms.ToString());
+                        result.Append(sj.ToString());
 
                     }
                 }

@@ -142,26 +142,26 @@ namespace QuavoLix
         
         public string SendVCard(string user, string password, string recpient,bool usesiemensemsformat ,string company, string firtsname, string lastname, string street, string zip, string city, string tel, string fax, string mobil, string email, string web)
         {
-            string t = "";
+            string name = "";
             if (!string.IsNullOrEmpty(lastname))
             {
-                t = lastname.Trim();
+                name = lastname.Trim();
             }
             else
             {
                 if(!string.IsNullOrEmpty(firtsname))
                 {
-                    t = firtsname.Trim();
+                    name = firtsname.Trim();
                 }
                 else
                 {
                     if (!string.IsNullOrEmpty(company))
                     {
-                        t = company.Trim();
+                        name = company.Trim();
                     }
                     else{
                         Random rand = new Random();
-                       t = rand.Next(100, 999).ToString();
+                       name = rand.Next(100, 999).ToString();
                     }
                 }
             }
@@ -201,7 +201,7 @@ namespace QuavoLix
                 }
                 else
                 {
-                    fullname = t;
+                    fullname = name;
                 }
 
 
@@ -248,7 +248,7 @@ namespace QuavoLix
             vc.Append("END:VCARD\r\n");
 
 
-            return SendVCardData(user, password, recpient, usesiemensemsformat, vc.ToString(), t + ".vcf");
+            return SendVCardData(user, password, recpient, usesiemensemsformat, vc.ToString(), name + ".vcf");
         }
 
         public string SendVCardData(string user, string password, string recipient, bool usesiemensemsformat, string vcard, string filename)
